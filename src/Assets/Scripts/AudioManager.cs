@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public partial class AudioManager : MonoBehaviour
+{
+    public AudioClip[] musicas = new AudioClip[3];
+
+    void Start()
+    {
+        source.clip = musicas[0];
+        source.Play();
+    }
+
+    void Update()
+    {
+        if (Input.GetKeyDown(KeyCode.Space))
+        {
+            musCntrl += 1;
+
+            if (musCntrl >= 3)
+            {
+                musCntrl = 0;
+            }
+
+            source.clip = musicas[musCntrl];
+            source.Play();
+        }
+    }
+}

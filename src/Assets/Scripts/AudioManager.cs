@@ -3,6 +3,8 @@ using UnityEngine;
 public partial class AudioManager : MonoBehaviour
 {
     public AudioClip[] musicas = new AudioClip[3];
+    public AudioSource source;
+    private int musCntrl = 0;
 
     void Start()
     {

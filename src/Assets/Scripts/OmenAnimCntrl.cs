@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class OmenAnimCntrl : MonoBehaviour
 {
+    private Animator anim;
+
     void Start()
     {
         anim = GetComponent<Animator>();

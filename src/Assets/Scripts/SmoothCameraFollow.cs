@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class SmoothCameraFollow : MonoBehaviour
 {
+    public Transform target;
+    public float smoothTime = 0.3f;
+    private Vector3 _offset;
+
     private void Awake()
     {
         _offset = transform.position - target.position;

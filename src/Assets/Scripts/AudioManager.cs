@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class AudioManager : MonoBehaviour
+public class AudioManager : MonoBehaviour
 {
     public AudioClip[] musicas = new AudioClip[3];
     public AudioSource source;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class OmenAnimCntrl : MonoBehaviour
+public class OmenAnimCntrl : MonoBehaviour
 {
     private Animator anim;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SmoothCameraFollow : MonoBehaviour
+public class SmoothCameraFollow : MonoBehaviour
 {
     public Transform target;
     public float smoothTime = 0.3f;

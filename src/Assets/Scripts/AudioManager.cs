@@ -18,7 +18,7 @@ public class AudioManager : MonoBehaviour
         {
             musCntrl += 1;
 
-            if (musCntrl >= 3)
+            if (musCntrl >= musicas.Length)
             {
                 musCntrl = 0;
             }
